@@ -10,7 +10,6 @@ using System.Data.OleDb;
 using System.Data.SqlTypes;
 using System.Net.Mail;
 using System.Web.Script.Serialization;
-using System.Data.SqlTypes;
 
 public partial class NS_ICUChart : System.Web.UI.Page
 {
